@@ -223,7 +223,6 @@ namespace EModelView {
     /// One sink per add call. The provider sets only the delegate field of the event it was added
     /// through, so every other event that reaches this sink finds its field null and is dropped.
     /// </summary>
-    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed class _IEModelViewControlEvents_SinkHelper : _IEModelViewControlEvents {
         public int m_dwCookie;
 
