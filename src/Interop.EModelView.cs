@@ -30,9 +30,7 @@ namespace EModelView {
 
             // FindConnectionPoint looks up the connection point by this interface id. It must
             // match the events interface the component serves, or the lookup fails.
-            System.Guid IID__IEModelViewControlEvents = new System.Guid(new byte[] {
-                0x44, 0xff, 0xb6, 0xf0, 0x11, 0xa3, 0x9b, 0x41, 0x92, 0x2e, 0x0, 
-                0x9b, 0x12, 0x58, 0xbb, 0x34});
+            System.Guid IID__IEModelViewControlEvents = typeof(_IEModelViewControlEvents).GUID;
             // A failing HRESULT here surfaces as an exception and leaves both fields unset. The
             // calling add method then fails without registering anything, and a later add tries
             // Init again.
