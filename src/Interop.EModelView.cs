@@ -26,17 +26,13 @@ namespace EModelView {
         /// field and remove tests the other.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-
             // FindConnectionPoint looks up the connection point by this interface id. It must
             // match the events interface the component serves, or the lookup fails.
             System.Guid IID__IEModelViewControlEvents = typeof(_IEModelViewControlEvents).GUID;
             // A failing HRESULT here surfaces as an exception and leaves both fields unset. The
             // calling add method then fails without registering anything, and a later add tries
             // Init again.
-            m_ConnectionPointContainer.FindConnectionPoint(ref IID__IEModelViewControlEvents, out pCP);
-
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPointContainer.FindConnectionPoint(ref IID__IEModelViewControlEvents, out m_ConnectionPoint);
             // A new list is made on every Init, because the remove methods drop the old list when
             // the last sink leaves.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
