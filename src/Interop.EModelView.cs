@@ -55,13 +55,11 @@ namespace EModelView {
                     Init();
                 }
                 _IEModelViewControlEvents_SinkHelper sinkHelper = new _IEModelViewControlEvents_SinkHelper();
-                int cookie = 0;
                 // Advise runs before the helper is stored. If it throws, nothing is added to the
                 // list and no cookie exists that would need unadvising.
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 // The cookie is the only handle Unadvise accepts, so it has to stay with the
                 // helper until the helper is removed.
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 // Only this event's field is set and the other delegate fields stay null. The
                 // remove methods rely on this to tell helpers apart.
                 sinkHelper.m_OnComponentSelectionNotifyDelegate = handler;
@@ -142,9 +140,7 @@ namespace EModelView {
                     Init();
                 }
                 _IEModelViewControlEvents_SinkHelper sinkHelper = new _IEModelViewControlEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnComponentMouseOverNotifyDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -203,9 +199,7 @@ namespace EModelView {
                     Init();
                 }
                 _IEModelViewControlEvents_SinkHelper sinkHelper = new _IEModelViewControlEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnFinishedLoadingDocumentDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -261,9 +255,7 @@ namespace EModelView {
                     Init();
                 }
                 _IEModelViewControlEvents_SinkHelper sinkHelper = new _IEModelViewControlEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnFinishedSavingDocumentDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -319,9 +311,7 @@ namespace EModelView {
                     Init();
                 }
                 _IEModelViewControlEvents_SinkHelper sinkHelper = new _IEModelViewControlEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnFailedLoadingDocumentDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -377,9 +367,7 @@ namespace EModelView {
                     Init();
                 }
                 _IEModelViewControlEvents_SinkHelper sinkHelper = new _IEModelViewControlEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnFailedSavingDocumentDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -435,9 +423,7 @@ namespace EModelView {
                     Init();
                 }
                 _IEModelViewControlEvents_SinkHelper sinkHelper = new _IEModelViewControlEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnFinishedPrintingDocumentDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -493,9 +479,7 @@ namespace EModelView {
                     Init();
                 }
                 _IEModelViewControlEvents_SinkHelper sinkHelper = new _IEModelViewControlEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnFailedPrintingDocumentDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -551,9 +535,7 @@ namespace EModelView {
                     Init();
                 }
                 _IEModelViewControlEvents_SinkHelper sinkHelper = new _IEModelViewControlEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnAnimationsChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -610,9 +592,7 @@ namespace EModelView {
                     Init();
                 }
                 _IEModelViewControlEvents_SinkHelper sinkHelper = new _IEModelViewControlEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnComponentSelectionNotify2Delegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -669,9 +649,7 @@ namespace EModelView {
                     Init();
                 }
                 _IEModelViewControlEvents_SinkHelper sinkHelper = new _IEModelViewControlEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnComponentMouseOverNotify2Delegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -727,9 +705,7 @@ namespace EModelView {
                     Init();
                 }
                 _IEModelViewControlEvents_SinkHelper sinkHelper = new _IEModelViewControlEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnStartedAnimationDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -785,9 +761,7 @@ namespace EModelView {
                     Init();
                 }
                 _IEModelViewControlEvents_SinkHelper sinkHelper = new _IEModelViewControlEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnFinishedAnimationDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -843,9 +817,7 @@ namespace EModelView {
                     Init();
                 }
                 _IEModelViewControlEvents_SinkHelper sinkHelper = new _IEModelViewControlEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnCameraChangeFinishedDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -901,9 +873,7 @@ namespace EModelView {
                     Init();
                 }
                 _IEModelViewControlEvents_SinkHelper sinkHelper = new _IEModelViewControlEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnNamedViewDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -959,9 +929,7 @@ namespace EModelView {
                     Init();
                 }
                 _IEModelViewControlEvents_SinkHelper sinkHelper = new _IEModelViewControlEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnPrevNextPlayStartDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -1017,9 +985,7 @@ namespace EModelView {
                     Init();
                 }
                 _IEModelViewControlEvents_SinkHelper sinkHelper = new _IEModelViewControlEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnPrevNextPlayStopDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
